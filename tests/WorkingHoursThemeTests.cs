@@ -10,9 +10,10 @@ public class WorkingHoursThemeTests
         var assembly = typeof(WorkingHoursTheme).Assembly;
         var name = assembly.GetName().Name;
         var source = new WorkingHoursTheme().Source.OriginalString;
-        Assert.StartsWith("/" + name + ";component/", source);
+        var prefix = "/" + name + ";component/";
+        Assert.StartsWith(prefix, source);
 
-        var baml = source.Substring(name.Length + 12).ToLowerInvariant().Replace(".xaml", ".baml");
+        var baml = source.Substring(prefix.Length).ToLowerInvariant().Replace(".xaml", ".baml");
         var resources = new ResourceSet(assembly.GetManifestResourceStream(name + ".g.resources"));
         Assert.NotNull(resources.GetObject(baml));
     }
